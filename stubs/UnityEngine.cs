@@ -7,7 +7,7 @@ namespace UnityEngine;
 
 public class Object
 {
-	public string name { get; set; }
+	public string name;
 }
 
 public class GameObject : Object

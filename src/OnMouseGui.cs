@@ -2,7 +2,7 @@ using UnityEngine;
 
 public class OnMouseGui : MonoBehaviour
 {
-	Color temp;
+	Color normalColor;
 	Color pressColor;
 	public AudioClip ClickSound;
 	public Transform AudioPlaceCam;
@@ -10,7 +10,7 @@ public class OnMouseGui : MonoBehaviour
 	// Use this for initialization
 	void Start ()
 	{
-		this.temp = base.GetComponent<Renderer>().material.color;
+		this.normalColor = base.GetComponent<Renderer>().material.color;
 		this.pressColor = base.GetComponent<Renderer>().material.color;
 		// Only RGB is overwritten, so the pressed tint keeps the material's original alpha.
 		this.pressColor.r = 0.5f;
@@ -26,7 +26,7 @@ public class OnMouseGui : MonoBehaviour
 		// Release anywhere restores the color, even if the pointer already left the button.
 		if (PRIDALIN.InputX.GetMouseButtonUp(0))
 		{
-			base.GetComponent<Renderer>().material.color = this.temp;
+			base.GetComponent<Renderer>().material.color = this.normalColor;
 		}
 	}
 
@@ -38,7 +38,7 @@ public class OnMouseGui : MonoBehaviour
 
 	void OnMouseExit()
 	{
-		base.GetComponent<Renderer>().material.color = this.temp;
+		base.GetComponent<Renderer>().material.color = this.normalColor;
 	}
 
 	void OnMouseDown()
@@ -70,12 +70,12 @@ public class OnMouseGui : MonoBehaviour
 	void OnBecameVisible()
 	{
 		base.enabled = true;
-		base.GetComponent<Renderer>().material.color = this.temp;
+		base.GetComponent<Renderer>().material.color = this.normalColor;
 	}
 	
 	void OnBecameInvisible()
 	{
-		base.GetComponent<Renderer>().material.color = this.temp;
+		base.GetComponent<Renderer>().material.color = this.normalColor;
 		base.enabled = false;
 		// Disabling first means a hidden button never keeps its pressed tint or polls input.
 		if (base.transform.name.Equals("ReplayButton"))
